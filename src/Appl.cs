@@ -1,0 +1,40 @@
+using System;
+
+namespace RemoteController
+{
+    /// <summary>
+    /// Status is a plain integer with no range check; any value is stored as given.
+    /// </summary>
+    class Appl
+    {
+        private string applicationName;
+        private int applicationStatus;
+
+
+        public Appl(string nP, int sP)
+        {
+            applicationName = nP;
+            applicationStatus = sP;                       
+        }
+
+        public override string ToString() {
+            // A status of 3 for "calc" gives "calc 3".
+            return applicationName + " " + applicationStatus.ToString();
+        }
+
+
+        public String getName() {
+            return applicationName;
+        }
+
+
+        public int getstatus() {
+            return applicationStatus;
+        }
+
+        public void setStatus(int status) {
+            applicationStatus = status;
+        }
+        
+    }
+}
