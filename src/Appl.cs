@@ -11,10 +11,10 @@ namespace RemoteController
         private int applicationStatus;
 
 
-        public Appl(string nP, int sP)
+        public Appl(string name, int status)
         {
-            applicationName = nP;
-            applicationStatus = sP;                       
+            applicationName = name;
+            applicationStatus = status;
         }
 
         public override string ToString() {
